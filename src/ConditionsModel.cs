@@ -6,7 +6,7 @@ namespace ca.PriveRen.HyCropScout.Common
     /// Pairs a condition type with free-text comments. Type has an empty display label, so views
     /// show no caption for it.
     /// </summary>
-    public class ConditionsModel
+    public partial class ConditionsModel
     {
         [Display(Name = "")]
         public string Type { get; set; }

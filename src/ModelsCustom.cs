@@ -14,14 +14,17 @@ namespace ca.PriveRen.HyCropScout.Common
         /// Accepts a seven-digit number with an optional area code given either as "(999)", with or
         /// without a following space, or as "999-".
         /// </summary>
+        [Display(Name = "Phone Number")]
         [RegularExpression(@"^((\(\d{3}\) ?)|(\d{3}-))?\d{3}-\d{4}$", ErrorMessage = "Phone must be in format (999)999-9999 or 999-999-9999")]
         public string Phone { get; set; }
+        [Display(Name = "Cell Number")]
         [RegularExpression(@"^((\(\d{3}\) ?)|(\d{3}-))?\d{3}-\d{4}$", ErrorMessage = "Cell must be in format (999)999-9999 or 999-999-9999")]
         public string Cell { get; set; }
         /// <summary>
         /// The top-level domain must be two or three word characters, so longer endings fail
         /// validation.
         /// </summary>
+        [Display(Name = "Email Address")]
         [RegularExpression(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,3})+)$", ErrorMessage = "Email address is invalid")]
         public string Email { get; set; }
         [Display(Name = "BB#")]
@@ -44,7 +47,7 @@ namespace ca.PriveRen.HyCropScout.Common
         public string Postal { get; set; }
     }
 
-    public class ConditionsModel
+    public partial class ConditionsModel
     {
         [DataType(DataType.Text), Display(Name = "Verdict")]
         public string Condition { get; set; }
