@@ -47,26 +47,28 @@ namespace ca.PriveRen.HyCropScout.Common.Tests
             where TDb : class, new()
             where TItem : IDBItemCreator<TItem, TDb>
         {
+            Func<object, string, object> get = (o, name) => o.GetType().GetProperty(name).GetValue(o);
+            string[] identity = { "Id", "SeedLotId", "HistoryDate" };
+
             TDb row = Filled<TDb>();
             TItem item = fromRow(row, 7);
-            Assert.Equal(7, typeof(TItem).GetProperty("RecordId").GetValue(item));
+            Assert.Equal(7, get(item, "RecordId"));
 
             DateTime before = DateTime.UtcNow;
             TDb created = item.createDBObject(item);
             AssertFieldsEqual(row, created, "Id", "HistoryDate");
-            Guid id = (Guid)typeof(TDb).GetProperty("Id").GetValue(created);
-            Assert.NotEqual(Guid.Empty, id);
-            Assert.NotEqual(typeof(TDb).GetProperty("Id").GetValue(row), id);
-            DateTime history = (DateTime)typeof(TDb).GetProperty("HistoryDate").GetValue(created);
+            Assert.NotEqual(Guid.Empty, get(created, "Id"));
+            Assert.NotEqual(get(row, "Id"), get(created, "Id"));
+            DateTime history = (DateTime)get(created, "HistoryDate");
             Assert.Equal(DateTimeKind.Utc, history.Kind);
             Assert.InRange(history, before, DateTime.UtcNow);
 
             TDb stored = Filled<TDb>();
-            object[] kept = new[] { "Id", "SeedLotId", "HistoryDate" }.Select(n => typeof(TDb).GetProperty(n).GetValue(stored)).ToArray();
+            object[] kept = identity.Select(n => get(stored, n)).ToArray();
             TDb updated = item.createDBObject(item, stored);
             Assert.Same(stored, updated);
-            AssertFieldsEqual(row, updated, "Id", "SeedLotId", "HistoryDate");
-            Assert.Equal(kept, new[] { "Id", "SeedLotId", "HistoryDate" }.Select(n => typeof(TDb).GetProperty(n).GetValue(updated)));
+            AssertFieldsEqual(row, updated, identity);
+            Assert.Equal(kept, identity.Select(n => get(updated, n)));
         }
 
         [Fact]
