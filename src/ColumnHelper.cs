@@ -247,7 +247,7 @@ namespace ca.PriveRen.HyCropScout.Common
             // The third argument on this entry and the next is literal text, passed as written,
             // while the labels still come from the female and male display names.
             cols.Add(new ColumnModel(colNum++, recordDisplayItem.GetDisplayName(m => m.StandCountPerM2Female), "Female Stand Count",  false, false));
-            cols.Add(new ColumnModel(colNum++, recordDisplayItem.GetDisplayName(m => m.StandCountPerM2Male), "Female Stand Count",  false, false));
+            cols.Add(new ColumnModel(colNum++, recordDisplayItem.GetDisplayName(m => m.StandCountPerM2Male), "Male Stand Count",  false, false));
             cols.Add(new ColumnModel(colNum++, recordDisplayItem.GetDisplayName(m => m.AverageFemalePlants), "",  true, false));
             cols.Add(new ColumnModel(colNum++, recordDisplayItem.GetDisplayName(m => m.AverageMalePlants), "",  true, false));
             cols.Add(new ColumnModel(colNum++, recordDisplayItem.GetDisplayName(m => m.TotalFemalePlants), "",  false, false));

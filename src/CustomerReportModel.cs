@@ -36,10 +36,10 @@ namespace ca.PriveRen.HyCropScout.Common
         /// <summary>
         /// Dates are displayed as month/day/year.
         /// </summary>
-        [DisplayFormat(DataFormatString = "MM/dd/yyyy")]
+        [DisplayFormat(DataFormatString = "{0:MM/dd/yyyy}")]
         public DateTime StartDate { get; set; }
 
-        [DisplayFormat(DataFormatString = "MM/dd/yyyy")]
+        [DisplayFormat(DataFormatString = "{0:MM/dd/yyyy}")]
         public DateTime EndDate { get; set; }
 
         public string FilterCategory;

@@ -20,10 +20,10 @@ namespace ca.PriveRen.HyCropScout.Common
             this.recIdList = new List<int>();
         }
 
-        [DisplayFormat(DataFormatString = "MM/dd/yyyy")]
+        [DisplayFormat(DataFormatString = "{0:MM/dd/yyyy}")]
         public DateTime StartDate { get; set; }
 
-        [DisplayFormat(DataFormatString = "MM/dd/yyyy")]
+        [DisplayFormat(DataFormatString = "{0:MM/dd/yyyy}")]
         public DateTime EndDate { get; set; }
 
         public List<RecordListItem> RecordList { get; set; }

@@ -18,10 +18,10 @@ namespace ca.PriveRen.HyCropScout.Common
         public string Message { get; set; }
         public string SeedLot { get; set; }
 
-        [DisplayFormat(DataFormatString = "MM/dd/yyyy")]
+        [DisplayFormat(DataFormatString = "{0:MM/dd/yyyy}")]
         public DateTime StartDate { get; set; }
 
-        [DisplayFormat(DataFormatString = "MM/dd/yyyy")]
+        [DisplayFormat(DataFormatString = "{0:MM/dd/yyyy}")]
         public DateTime EndDate { get; set; }
 
         public List<ColumnModel> Columns { get; set; }

@@ -234,15 +234,15 @@ namespace ca.PriveRen.HyCropScout.Common
                 try
                 {
                     double percent = this.PlantingConfiguration.HectarePercentFemale;
-                    if (percent == 0 || this.PlantedHectares == 0)
+                    if (percent == 0 || (this.PlantedHectares ?? 0) == 0)
                     {
                         return null;
                     }
                     // Kilograms sown are delivered minus returned, spread over the female share of
-                    // the planted area, then rounded to a whole number despite the three-decimal
-                    // display format. For example, 500 kg delivered, 20 returned, 40 ha planted at
-                    // 80% female gives 480 / 32 = 15.
-                    return Math.Round((Convert.ToDouble(this.SeedDeliveredFemale) - Convert.ToDouble(this.SeedReturnedFemale)) / (Convert.ToDouble(this.PlantedHectares) * (Convert.ToDouble(percent) / 100)));
+                    // the planted area, then rounded to the three decimals that are displayed. For
+                    // example, 500 kg delivered, 20 returned, 40 ha planted at 80% female gives
+                    // 480 / 32 = 15.
+                    return Math.Round((Convert.ToDouble(this.SeedDeliveredFemale) - Convert.ToDouble(this.SeedReturnedFemale)) / (Convert.ToDouble(this.PlantedHectares) * (Convert.ToDouble(percent) / 100)), 3);
                 }
                 catch (Exception)
                 {
@@ -259,14 +259,13 @@ namespace ca.PriveRen.HyCropScout.Common
                 try
                 {
                     double percent = this.PlantingConfiguration.HectarePercentMale;
-                    if (percent == 0 || this.PlantedHectares == 0)
+                    if (percent == 0 || (this.PlantedHectares ?? 0) == 0)
                     {
                         return null;
                     }
                     // Same formula as the female rate but with the male share. For example, 120 kg
-                    // delivered, 10 returned, 40 ha at 20% male gives 110 / 8 = 13.75, rounded to
-                    // 14.
-                    return Math.Round((Convert.ToDouble(this.SeedDeliveredMale) - Convert.ToDouble(this.SeedReturnedMale)) / (Convert.ToDouble(this.PlantedHectares) * (Convert.ToDouble(percent) / 100)));
+                    // delivered, 10 returned, 40 ha at 20% male gives 110 / 8 = 13.75.
+                    return Math.Round((Convert.ToDouble(this.SeedDeliveredMale) - Convert.ToDouble(this.SeedReturnedMale)) / (Convert.ToDouble(this.PlantedHectares) * (Convert.ToDouble(percent) / 100)), 3);
                 }
                 catch (Exception)
                 {
@@ -341,9 +340,9 @@ namespace ca.PriveRen.HyCropScout.Common
             {
                 try
                 {
-                    // Without a planting type there is no layout to scale by, so no total is
-                    // shown.
-                    if (String.IsNullOrEmpty(this.PlantingConfiguration.Type)) return null;
+                    // Without a planting type or a row spacing there is no layout to scale by, so
+                    // no total is shown.
+                    if (String.IsNullOrEmpty(this.PlantingConfiguration.Type) || this.PlantingConfiguration.RowSpacing == 0) return null;
 
                     // Rows per metre, taking RowSpacing as centimetres, so 20 cm spacing gives 5
                     // rows per metre.
@@ -368,7 +367,7 @@ namespace ca.PriveRen.HyCropScout.Common
             {
                 try
                 {
-                    if (String.IsNullOrEmpty(this.PlantingConfiguration.Type)) return null;
+                    if (String.IsNullOrEmpty(this.PlantingConfiguration.Type) || this.PlantingConfiguration.RowSpacing == 0) return null;
 
                     double plants = (100 / this.PlantingConfiguration.RowSpacing);
 
@@ -463,8 +462,7 @@ namespace ca.PriveRen.HyCropScout.Common
                         double ha = 10000;
                         double? mHa = m / ha;
                         // The count is divided by the area walked in hectares. For example, 6
-                        // volunteers over 200 cm × 50 m = 100 m² = 0.01 ha gives 600 per ha. A
-                        // zero distance gives Infinity, not NaN, so it is returned as is.
+                        // volunteers over 200 cm × 50 m = 100 m² = 0.01 ha gives 600 per ha.
                         totalOT = n / mHa;
                     }
                     else if (this.PlantingConfiguration.Type.ToLower().Equals(ROW_CROP))
@@ -474,9 +472,9 @@ namespace ca.PriveRen.HyCropScout.Common
                         totalOT = Convert.ToDouble(this.VolunteerCounts.NumberCounted) / ((Convert.ToDouble(this.PlantingConfiguration.RowSpacing) / 100) * (Convert.ToDouble(this.VolunteerCounts.Distance) / 10000));
                     }
 
-                    // NaN comes from 0 / 0, which is a zero count over zero area. It is shown as
-                    // blank rather than as a number.
-                    return Double.IsNaN(totalOT.Value) ? null : (double?)Math.Round(totalOT.Value, 2);
+                    // NaN comes from 0 / 0 and Infinity from a count over zero area. Both are
+                    // shown as blank rather than as a number.
+                    return Double.IsNaN(totalOT.Value) || Double.IsInfinity(totalOT.Value) ? null : (double?)Math.Round(totalOT.Value, 2);
                 }
                 catch (Exception)
                 {
@@ -502,9 +500,8 @@ namespace ca.PriveRen.HyCropScout.Common
                     double ha = 10000;
                     double? femaleRowWidthDistanceHa = femaleRowWidthDistance / ha;
                     numberOfOTRemovedPerHa = Math.Round(Convert.ToDouble(totalRemoved / femaleRowWidthDistanceHa), 1);
-                    // Only 0 / 0 is caught. A zero area with removals gives Infinity, which is
-                    // returned.
-                    if (Double.IsNaN(numberOfOTRemovedPerHa.Value))
+                    // A zero area gives NaN or Infinity, which is shown as blank.
+                    if (Double.IsNaN(numberOfOTRemovedPerHa.Value) || Double.IsInfinity(numberOfOTRemovedPerHa.Value))
                     {
                         return null;
                     }

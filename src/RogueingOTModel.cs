@@ -72,18 +72,17 @@ namespace ca.PriveRen.HyCropScout.Common
         }
 
         /// <summary>
-        /// Worked example: 10 off-types, 20 average plants, 2 rows summed, 50 m summed gives 1 - 10
-        /// / 2000 = 0.995, shown as 99.500%.
+        /// Worked example: 10 off-types, 20 average plants, 1 row over 20 m and 1 row over 30 m gives
+        /// 1 - 10 / (20 * 50) = 0.99, shown as 99.000%.
         /// </summary>
         [DisplayFormat(DataFormatString = "{0:0.000%}")]
         public double GeneticPurity
         {
-            // Rows and distance are each summed over all items before multiplying, so the
-            // denominator is not a sum of per-item products. With no items or zero average plants
+            // Each item's rows times its distance are summed. With no items or zero average plants
             // the denominator is zero and the double division yields infinity or NaN, not an
             // exception.
             get { return 1 - (TotalFertileOT + TotalPartiallyFertileOT + TotalSterileOT + TotalOtherOT) / 
-                (AveragePlants * RogueingOTList.Sum(r => r.RowsObserved) * RogueingOTList.Sum(r => r.Distance)); }
+                (AveragePlants * RogueingOTList.Sum(r => r.RowsObserved * r.Distance)); }
         }
 
         [Display(Name = "Fertile Off-Types")]

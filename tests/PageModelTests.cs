@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Web.Mvc;
 using Xunit;
 
@@ -57,6 +58,20 @@ namespace ca.PriveRen.HyCropScout.Common.Tests
             Assert.Null(settings.Message);
 
             Assert.Empty(new PesticideModel().Products);
+        }
+
+        [Fact]
+        public void PageDatesDisplayAsMonthDayYear()
+        {
+            DateTime date = new DateTime(2020, 7, 15);
+            foreach (Type page in new[] { typeof(HistorySettingsModel), typeof(DataReportsModel), typeof(CustomerReportModel) })
+            {
+                foreach (string property in new[] { "StartDate", "EndDate" })
+                {
+                    string format = ModelMetadataProviders.Current.GetMetadataForProperty(() => date, page, property).DisplayFormatString;
+                    Assert.Equal("07/15/2020", string.Format(CultureInfo.InvariantCulture, format, date));
+                }
+            }
         }
     }
 }

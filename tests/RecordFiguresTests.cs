@@ -29,7 +29,7 @@ namespace ca.PriveRen.HyCropScout.Common.Tests
             record.StandCountPerM2Male = "10,12,14";
 
             Assert.Equal(15, record.SeedingRateFemale);
-            Assert.Equal(14, record.SeedingRateMale);
+            Assert.Equal(13.75, record.SeedingRateMale);
             Assert.Equal(12.5, record.AverageFemalePlants);
             Assert.Equal(12, record.AverageMalePlants);
             Assert.Equal(625000, record.TotalFemalePlants);
@@ -43,10 +43,13 @@ namespace ca.PriveRen.HyCropScout.Common.Tests
             noRows.PlantedHectares = 40;
             RecordDisplayItem noArea = Record("Traditional", 20, 4, 1, 0);
             noArea.PlantedHectares = 0;
+            RecordDisplayItem areaNotEntered = Record("Traditional", 20, 4, 1, 0);
+            areaNotEntered.SeedDeliveredFemale = 500;
 
             Assert.Null(noRows.SeedingRateFemale);
             Assert.Null(noArea.SeedingRateFemale);
             Assert.Null(noArea.SeedingRateMale);
+            Assert.Null(areaNotEntered.SeedingRateFemale);
         }
 
         [Theory]
@@ -63,15 +66,18 @@ namespace ca.PriveRen.HyCropScout.Common.Tests
         }
 
         [Fact]
-        public void PlantTotalsAreNullWithoutAPlantingTypeOrAStand()
+        public void PlantTotalsAreNullWithoutAPlantingTypeSpacingOrStand()
         {
             RecordDisplayItem noType = Record(null, 20, 4, 1, 0);
             noType.StandCountPerM2Female = "12";
             RecordDisplayItem noStand = Record("Traditional", 20, 4, 1, 0);
+            RecordDisplayItem noSpacing = Record("Traditional", 0, 4, 1, 0);
+            noSpacing.StandCountPerM2Female = "12";
 
             Assert.Null(noType.TotalFemalePlants);
             Assert.Null(noStand.TotalFemalePlants);
             Assert.Null(noStand.TotalMalePlants);
+            Assert.Null(noSpacing.TotalFemalePlants);
         }
 
         [Theory]
@@ -83,6 +89,8 @@ namespace ca.PriveRen.HyCropScout.Common.Tests
         [InlineData(null, 50, 100, 3, null)]
         // No count over no distance.
         [InlineData("Row Crop", 50, 0, 0, null)]
+        // A count over no distance.
+        [InlineData("Traditional", 100, 0, 6, null)]
         public void VolunteersPerHectareFollowThePlantingType(string type, double rowSpacing, int distance, int counted, double? expected)
         {
             RecordDisplayItem record = Record(type, rowSpacing, 4, 1, 2);
@@ -100,6 +108,8 @@ namespace ca.PriveRen.HyCropScout.Common.Tests
 
             Assert.Equal(500, record.NumberOfOTRemovedPerHA);
             Assert.Null(new RecordDisplayItem().NumberOfOTRemovedPerHA);
+            record.Rogueing.Distance = 0;
+            Assert.Null(record.NumberOfOTRemovedPerHA);
         }
 
         [Fact]
@@ -166,8 +176,8 @@ namespace ca.PriveRen.HyCropScout.Common.Tests
             Assert.Equal(2, model.TotalSterileOT);
             Assert.Equal(2, model.TotalOtherOT);
             Assert.Equal(625000, model.PlantCount);
-            // 1 - 10 / (20 plants * 2 rows * 50 m)
-            Assert.Equal(0.995, model.GeneticPurity, 10);
+            // 1 - 10 / (20 plants * (1 row * 20 m + 1 row * 30 m))
+            Assert.Equal(0.99, model.GeneticPurity, 10);
         }
 
         [Fact]

@@ -102,5 +102,12 @@ namespace ca.PriveRen.HyCropScout.Common.Tests
             Assert.Equal(7, Errors(new RogueingWeedListItem()).Count);
             Assert.Contains("The VolunteerCount field is required.", Errors(new RogueingVolunteerCanolaListItem()));
         }
+
+        [Fact]
+        public void ServiceRecordsWithAHistoryDateValidate()
+        {
+            Assert.Empty(Errors(new Json.RogueingWeed { HistoryDate = DateTime.UtcNow }));
+            Assert.Empty(Errors(new Json.RogueingVolunteerCanola { HistoryDate = DateTime.UtcNow }));
+        }
     }
 }

@@ -66,11 +66,7 @@ namespace ca.PriveRen.HyCropScout.Common.Json
         [StringLength(256)]
         public string removalCompleteDate { get; set; }
 
-        /// <summary>
-        /// StringLength applies to strings and lengths. On a DateTime it does not limit the value.
-        /// </summary>
         [DataMember]
-        [StringLength(256)]
         public DateTime HistoryDate { get; set; }
         #endregion
 

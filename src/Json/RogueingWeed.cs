@@ -59,11 +59,7 @@ namespace ca.PriveRen.HyCropScout.Common.Json
         [StringLength(256)]
         public string removalCompleteDate { get; set; }
 
-        /// <summary>
-        /// StringLength on a DateTime does not constrain the date itself.
-        /// </summary>
         [DataMember]
-        [StringLength(256)]
         public DateTime HistoryDate { get; set; }
 
         #endregion
