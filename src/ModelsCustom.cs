@@ -346,13 +346,13 @@ namespace ca.PriveRen.HyCropScout.Common
 
                     // Rows per metre, taking RowSpacing as centimetres, so 20 cm spacing gives 5
                     // rows per metre.
-                    double plants = (100 / this.PlantingConfiguration.RowSpacing);
+                    double rowsPerMetre = (100 / this.PlantingConfiguration.RowSpacing);
 
                     // Plants per metre of row times rows per metre gives plants per square metre,
                     // and times 10000 gives plants per hectare. For example, 5 rows and 12.5
                     // plants average gives 625000. A null average makes .Value throw, and the
                     // catch turns that into null.
-                    return Math.Round((plants * this.AverageFemalePlants.Value) * 10000, 2);
+                    return Math.Round((rowsPerMetre * this.AverageFemalePlants.Value) * 10000, 2);
                 }
                 catch (Exception)
                 {
@@ -369,9 +369,9 @@ namespace ca.PriveRen.HyCropScout.Common
                 {
                     if (String.IsNullOrEmpty(this.PlantingConfiguration.Type) || this.PlantingConfiguration.RowSpacing == 0) return null;
 
-                    double plants = (100 / this.PlantingConfiguration.RowSpacing);
+                    double rowsPerMetre = (100 / this.PlantingConfiguration.RowSpacing);
 
-                    return Math.Round((plants * this.AverageMalePlants.Value) * 10000, 2);
+                    return Math.Round((rowsPerMetre * this.AverageMalePlants.Value) * 10000, 2);
                 }
                 catch (Exception)
                 {
@@ -446,8 +446,8 @@ namespace ca.PriveRen.HyCropScout.Common
                 {
                     // Stays 0 when the type is neither traditional nor row crop, so such layouts
                     // report 0 volunteers rather than null.
-                    double? totalOT = 0;
-                    double? tent = this.PlantingConfiguration.BlankRowWidth;
+                    double? volunteersPerHa = 0;
+                    double? blankRowWidth = this.PlantingConfiguration.BlankRowWidth;
                     // A null Type throws here, and the catch returns null. The comparison ignores
                     // case.
                     if (this.PlantingConfiguration.Type.ToLower().Equals(TRADITIONAL))
@@ -456,25 +456,25 @@ namespace ca.PriveRen.HyCropScout.Common
                         // The blank row width is divided by 100, taking centimetres to metres. A
                         // null BlankRowWidth carries null through the nullable arithmetic, and
                         // .Value then throws, giving null.
-                        double? halfTent = tent / 100;
+                        double? blankRowWidthM = blankRowWidth / 100;
                         double d = Convert.ToDouble(this.VolunteerCounts.Distance);
-                        double? m = halfTent * d;
+                        double? m = blankRowWidthM * d;
                         double ha = 10000;
                         double? mHa = m / ha;
                         // The count is divided by the area walked in hectares. For example, 6
                         // volunteers over 200 cm × 50 m = 100 m² = 0.01 ha gives 600 per ha.
-                        totalOT = n / mHa;
+                        volunteersPerHa = n / mHa;
                     }
                     else if (this.PlantingConfiguration.Type.ToLower().Equals(ROW_CROP))
                     {
                         // Row crop uses row spacing in centimetres as the strip width. For
                         // example, 3 counted at 50 cm over 100 m gives 3 / (0.5 × 0.01) = 600.
-                        totalOT = Convert.ToDouble(this.VolunteerCounts.NumberCounted) / ((Convert.ToDouble(this.PlantingConfiguration.RowSpacing) / 100) * (Convert.ToDouble(this.VolunteerCounts.Distance) / 10000));
+                        volunteersPerHa = Convert.ToDouble(this.VolunteerCounts.NumberCounted) / ((Convert.ToDouble(this.PlantingConfiguration.RowSpacing) / 100) * (Convert.ToDouble(this.VolunteerCounts.Distance) / 10000));
                     }
 
                     // NaN comes from 0 / 0 and Infinity from a count over zero area. Both are
                     // shown as blank rather than as a number.
-                    return Double.IsNaN(totalOT.Value) || Double.IsInfinity(totalOT.Value) ? null : (double?)Math.Round(totalOT.Value, 2);
+                    return Double.IsNaN(volunteersPerHa.Value) || Double.IsInfinity(volunteersPerHa.Value) ? null : (double?)Math.Round(volunteersPerHa.Value, 2);
                 }
                 catch (Exception)
                 {
