@@ -242,7 +242,7 @@ namespace ca.PriveRen.HyCropScout.Common
                     // the planted area, then rounded to the three decimals that are displayed. For
                     // example, 500 kg delivered, 20 returned, 40 ha planted at 80% female gives
                     // 480 / 32 = 15.
-                    return Math.Round((Convert.ToDouble(this.SeedDeliveredFemale) - Convert.ToDouble(this.SeedReturnedFemale)) / (Convert.ToDouble(this.PlantedHectares) * (Convert.ToDouble(percent) / 100)), 3);
+                    return Math.Round((Convert.ToDouble(this.SeedDeliveredFemale) - Convert.ToDouble(this.SeedReturnedFemale)) / (Convert.ToDouble(this.PlantedHectares) * (percent / 100)), 3);
                 }
                 catch (Exception)
                 {
@@ -265,7 +265,7 @@ namespace ca.PriveRen.HyCropScout.Common
                     }
                     // Same formula as the female rate but with the male share. For example, 120 kg
                     // delivered, 10 returned, 40 ha at 20% male gives 110 / 8 = 13.75.
-                    return Math.Round((Convert.ToDouble(this.SeedDeliveredMale) - Convert.ToDouble(this.SeedReturnedMale)) / (Convert.ToDouble(this.PlantedHectares) * (Convert.ToDouble(percent) / 100)), 3);
+                    return Math.Round((Convert.ToDouble(this.SeedDeliveredMale) - Convert.ToDouble(this.SeedReturnedMale)) / (Convert.ToDouble(this.PlantedHectares) * (percent / 100)), 3);
                 }
                 catch (Exception)
                 {
@@ -452,12 +452,12 @@ namespace ca.PriveRen.HyCropScout.Common
                     // case.
                     if (this.PlantingConfiguration.Type.ToLower().Equals(TRADITIONAL))
                     {
-                        double n = Convert.ToDouble(this.VolunteerCounts.NumberCounted);
+                        double n = this.VolunteerCounts.NumberCounted;
                         // The blank row width is divided by 100, taking centimetres to metres. A
                         // null BlankRowWidth carries null through the nullable arithmetic, and
                         // .Value then throws, giving null.
                         double? blankRowWidthM = blankRowWidth / 100;
-                        double d = Convert.ToDouble(this.VolunteerCounts.Distance);
+                        double d = this.VolunteerCounts.Distance;
                         double? m = blankRowWidthM * d;
                         double ha = 10000;
                         double? mHa = m / ha;
@@ -469,7 +469,7 @@ namespace ca.PriveRen.HyCropScout.Common
                     {
                         // Row crop uses row spacing in centimetres as the strip width. For
                         // example, 3 counted at 50 cm over 100 m gives 3 / (0.5 × 0.01) = 600.
-                        volunteersPerHa = Convert.ToDouble(this.VolunteerCounts.NumberCounted) / ((Convert.ToDouble(this.PlantingConfiguration.RowSpacing) / 100) * (Convert.ToDouble(this.VolunteerCounts.Distance) / 10000));
+                        volunteersPerHa = this.VolunteerCounts.NumberCounted / ((this.PlantingConfiguration.RowSpacing / 100) * (Convert.ToDouble(this.VolunteerCounts.Distance) / 10000));
                     }
 
                     // NaN comes from 0 / 0 and Infinity from a count over zero area. Both are
@@ -491,11 +491,11 @@ namespace ca.PriveRen.HyCropScout.Common
                 try
                 {
                     double? numberOfOTRemovedPerHa;
-                    double totalRemoved = Convert.ToDouble(this.Rogueing.OTRemovedCount);
+                    double totalRemoved = this.Rogueing.OTRemovedCount;
                     // FemaleRowWidth is used as metres here without any division by 100, unlike
                     // the widths in TotalVolunteers.
                     var rowWidth = this.PlantingConfiguration.FemaleRowWidth;
-                    double rogueingDistance = Convert.ToDouble(this.Rogueing.Distance);
+                    double rogueingDistance = this.Rogueing.Distance;
                     double? femaleRowWidthDistance = rowWidth * rogueingDistance;
                     double ha = 10000;
                     double? femaleRowWidthDistanceHa = femaleRowWidthDistance / ha;

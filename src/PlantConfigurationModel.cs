@@ -62,13 +62,13 @@ namespace ca.PriveRen.HyCropScout.Common
                     // Example: 2 rows at 50 cm give 100.0.
                     if (Type == "Row Crop")
                     {
-                        return Math.Round(Convert.ToDouble(RowCountBlank * Convert.ToDouble(RowSpacing)), 1);
+                        return Math.Round(RowCountBlank * RowSpacing, 1);
                     }
                     else
                     {
                         // Any other type uses half the blank rows plus one spacing. Example: 2
                         // rows at 50 cm give (1 + 1) * 50 = 100.0.
-                        return Math.Round((Convert.ToDouble(RowCountBlank / 2.0) + 1) * Convert.ToDouble(RowSpacing), 1);
+                        return Math.Round((RowCountBlank / 2.0 + 1) * RowSpacing, 1);
                     }
                 }
                 catch (Exception)
@@ -87,7 +87,7 @@ namespace ca.PriveRen.HyCropScout.Common
                 {
                     // Bay width in metres is the number of gaps between rows times the spacing in
                     // cm, divided by 100. Example: 6 rows at 50 cm give 5 * 50 / 100 = 2.5.
-                    return Math.Round(Convert.ToDouble((RowCountFemale - 1) * Convert.ToDouble(RowSpacing) / 100), 1);
+                    return Math.Round((RowCountFemale - 1) * RowSpacing / 100, 1);
                 }
                 catch (Exception)
                 {
@@ -103,7 +103,7 @@ namespace ca.PriveRen.HyCropScout.Common
                 try
                 {
                     // Same rule as the female bay. Example: 3 rows at 50 cm give 1.0 m.
-                    return Math.Round(Convert.ToDouble((RowCountMale - 1) * Convert.ToDouble(RowSpacing) / 100), 1);
+                    return Math.Round((RowCountMale - 1) * RowSpacing / 100, 1);
                 }
                 catch (Exception)
                 {
