@@ -6,7 +6,7 @@ namespace ca.PriveRen.HyCropScout.Common
     /// <summary>
     /// Form model for one off-type count, converted to and from the database row.
     /// </summary>
-    public class RogueingOTListItem : ca.PriveRen.HyCropScout.DataAccess.IListItem, ca.PriveRen.HyCropScout.DataAccess.IDBItemCreator<RogueingOTListItem, DataAccess.RogueingOT>
+    public class RogueingOTListItem : DataAccess.IListItem, DataAccess.IDBItemCreator<RogueingOTListItem, DataAccess.RogueingOT>
     {
         public Guid SeedLotId { get; set; }
 
@@ -76,7 +76,7 @@ namespace ca.PriveRen.HyCropScout.Common
         /// Edits dbItem if given, else creates a row. Id, SeedLotId and the UTC HistoryDate are set
         /// only on creation and kept on update.
         /// </summary>
-        public ca.PriveRen.HyCropScout.DataAccess.RogueingOT createDBObject(RogueingOTListItem model, ca.PriveRen.HyCropScout.DataAccess.RogueingOT dbItem = null)
+        public DataAccess.RogueingOT createDBObject(RogueingOTListItem model, DataAccess.RogueingOT dbItem = null)
         {
             if (dbItem == null)
             {

@@ -55,7 +55,7 @@ namespace ca.PriveRen.HyCropScout.Common.Json
         /// <summary>
         /// One-to-one copy from the stored drift record. recordId is not used in any assignment.
         /// </summary>
-        public HerbicideDrift(ca.PriveRen.HyCropScout.DataAccess.HerbicideDrift hd, int recordId)
+        public HerbicideDrift(DataAccess.HerbicideDrift hd, int recordId)
         {
             SeedLotId = hd.SeedLotId;
             applicationDate = hd.ApplicationDate;

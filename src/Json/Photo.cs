@@ -76,7 +76,7 @@ namespace ca.PriveRen.HyCropScout.Common.Json
         /// Copies the stored photo. The stored Deleted and ClientVisible must have values, because
         /// reading .Value on a null nullable throws InvalidOperationException.
         /// </summary>
-        public Photo(ca.PriveRen.HyCropScout.DataAccess.Photo photo, int recordId)
+        public Photo(DataAccess.Photo photo, int recordId)
         {
             SeedLotId = photo.SeedLotId;
             maleLineCode = photo.MaleLineCode;
