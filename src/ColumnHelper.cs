@@ -79,7 +79,7 @@ namespace ca.PriveRen.HyCropScout.Common
             cols.Add(new ColumnModel(colNum++, recordDisplayItem.GetDisplayName(m => m.AverageMalePlants), "avgmaleplants", true, false));
             cols.Add(new ColumnModel(colNum++, recordDisplayItem.GetDisplayName(m => m.TotalFemalePlants), "totfemaleplants", false, false));
             cols.Add(new ColumnModel(colNum++, recordDisplayItem.GetDisplayName(m => m.TotalMalePlants), "totmaleplants", false, false));
-            // The four volunteer columns, numbered 37 to 40, share the VolunteerCounts prefix. The
+            // The five volunteer columns, numbered 37 to 41, share the VolunteerCounts prefix. The
             // child label for each comes from the property named in its second lookup, so the
             // prefix and the child label do not always come from the same object.
             cols.Add(new ColumnModel(colNum++, recordDisplayItem.GetDisplayName(m => m.VolunteerCounts) + " - " + recordDisplayItem.GetDisplayName(m => m.VolunteerCounts.Date), "volunteer_date", false, false));
@@ -154,7 +154,7 @@ namespace ca.PriveRen.HyCropScout.Common
             // display name after the "Soil - " prefix.
             cols.Add(new ColumnModel(colNum++, "Soil - " + recordDisplayItem.GetDisplayName(m => m.SoilTestResults.Other.Type), "soil_other_type", true, false));
             cols.Add(new ColumnModel(colNum++, "Soil - " + recordDisplayItem.GetDisplayName(m => m.SoilTestResults.Other.Value), "soil_other_value", true, false));
-            // The herbicide drift fields get six separate columns, 94 to 99, each labelled as
+            // The herbicide drift fields get six separate columns, 95 to 100, each labelled as
             // parent name " - " child name.
             cols.Add(new ColumnModel(colNum++, recordDisplayItem.GetDisplayName(m => m.HerbicideDrift) + " - " + recordDisplayItem.GetDisplayName(m => m.HerbicideDrift.ApplicationDate), "herbicide_drift_application_date", false, false));
             cols.Add(new ColumnModel(colNum++, recordDisplayItem.GetDisplayName(m => m.HerbicideDrift) + " - " + recordDisplayItem.GetDisplayName(m => m.HerbicideDrift.HerbicideName), "herbicide_drift_herbicide_name", false, false));
@@ -285,7 +285,7 @@ namespace ca.PriveRen.HyCropScout.Common
             cols.Add(new ColumnModel(colNum++, recordDisplayItem.GetDisplayName(m => m.HarvestMoisturePercent), "",  false, false));
             cols.Add(new ColumnModel(colNum++, recordDisplayItem.GetDisplayName(m => m.HarvestGreenSeedPercent), "",  false, false));
             cols.Add(new ColumnModel(colNum++, recordDisplayItem.GetDisplayName(m => m.Bin), "",  false, false));
-            // The herbicide drift children are split into six columns here as well, 77 to 82, with
+            // The herbicide drift children are split into six columns here as well, 76 to 81, with
             // the same "parent - child" labels as the staff list but empty keys.
             cols.Add(new ColumnModel(colNum++, recordDisplayItem.GetDisplayName(m => m.HerbicideDrift) + " - " + recordDisplayItem.GetDisplayName(m => m.HerbicideDrift.ApplicationDate), "",  false, false));
             cols.Add(new ColumnModel(colNum++, recordDisplayItem.GetDisplayName(m => m.HerbicideDrift) + " - " + recordDisplayItem.GetDisplayName(m => m.HerbicideDrift.HerbicideName), "",  false, false));
@@ -293,7 +293,7 @@ namespace ca.PriveRen.HyCropScout.Common
             cols.Add(new ColumnModel(colNum++, recordDisplayItem.GetDisplayName(m => m.HerbicideDrift) + " - " + recordDisplayItem.GetDisplayName(m => m.HerbicideDrift.FemaleAffected), "",  false, false));
             cols.Add(new ColumnModel(colNum++, recordDisplayItem.GetDisplayName(m => m.HerbicideDrift) + " - " + recordDisplayItem.GetDisplayName(m => m.HerbicideDrift.TotalBaysAffected), "",  false, false));
             cols.Add(new ColumnModel(colNum++, recordDisplayItem.GetDisplayName(m => m.HerbicideDrift) + " - " + recordDisplayItem.GetDisplayName(m => m.HerbicideDrift.MoralityAffectedAreas), "",  false, false));
-            // Gross seed weight children, 83 to 85, are labelled with only the child's display
+            // Gross seed weight children, 82 to 84, are labelled with only the child's display
             // name, unlike the prefixed labels in the staff list.
             cols.Add(new ColumnModel(colNum++, recordDisplayItem.GetDisplayName(m => m.GrossSeedWeight.Scale), "",  true, false));
             cols.Add(new ColumnModel(colNum++, recordDisplayItem.GetDisplayName(m => m.GrossSeedWeight.Measurement), "",  true, false));
